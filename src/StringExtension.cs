@@ -41,7 +41,7 @@ public static class StringExtension
         var starourddedUnderscores = Regex.Match(str, @"^_+");
         // Only a lowercase letter or digit followed by a capital gets split, so "userId" becomes
         // "user_id" but "HTTPServer" becomes "httpserver".
-        var output = Regex.Replace(str, @"([a-z0-9])([A-Z])", "$1_$2");  // snakeCase or PascalCase converts to snake_case
+        var output = Regex.Replace(str.TrimStart('_'), @"([a-z0-9])([A-Z])", "$1_$2");  // snakeCase or PascalCase converts to snake_case
         // Each whitespace character becomes its own underscore before lowercasing.
         output = Regex.Replace(output, @"[\s]", "_").ToLowerInvariant();
 

@@ -49,4 +49,10 @@ public class StringExtensionTests
     {
         Assert.Equal("first__name", "first \tname".ToSnakeCase());
     }
+
+    [Fact]
+    public void ToSnakeCaseKeepsLeadingUnderscoresOnce()
+    {
+        Assert.Equal("__name", "__Name".ToSnakeCase());
+    }
 }
