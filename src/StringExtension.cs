@@ -38,14 +38,14 @@ public static class StringExtension
 
         // Concatenating a Match uses its matched text, which is empty when there are no leading
         // underscores.
-        var starourddedUnderscores = Regex.Match(str, @"^_+");
+        var leadingUnderscores = Regex.Match(str, @"^_+");
         // Only a lowercase letter or digit followed by a capital gets split, so "userId" becomes
         // "user_id" but "HTTPServer" becomes "httpserver".
         var output = Regex.Replace(str.TrimStart('_'), @"([a-z0-9])([A-Z])", "$1_$2");  // snakeCase or PascalCase converts to snake_case
         // Each whitespace character becomes its own underscore before lowercasing.
         output = Regex.Replace(output, @"[\s]", "_").ToLowerInvariant();
 
-        // Restore start ourdded underscores.
-        return starourddedUnderscores + output;
+        // Restore the leading underscores.
+        return leadingUnderscores + output;
     }
 }
